@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Truck1 : MonoBehaviour
+{
+	public int currentTutor;
+}
